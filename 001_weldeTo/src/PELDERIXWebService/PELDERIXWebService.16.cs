@@ -7,46 +7,7 @@ namespace weldeTo.PELDERIXWebService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PELDERIXWebServiceSoap", Namespace="http://www.pelderix-service.example/PELDERIX")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClientSettings))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TransferCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageProcessingEventCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BatchPackageProcessingReportCollectionMember))]
     public partial class PELDERIXWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback WCGetClosedDispatchListForLastNumberOfDaysOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCGetOpenDispatchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCGetOpenDispatchSummaryOperationCompleted;
-
-        private System.Threading.SendOrPostCallback WCGetOpenReceptacleOperationCompleted;
-
-        private System.Threading.SendOrPostCallback WCOpenNewReceptacleWithoutIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetClosedShipmentListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetShipmentDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetShipmentDetailsV2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetShipmentDetailsV3OperationCompleted;
-
-        private System.Threading.SendOrPostCallback WCRetrieveDestinationLocationListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback WCGetReceptacleObjectFromGUIDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback WCGetReceptaclesInADispatchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCGetExtraServiceListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCSetReceptacleIDandCloseItOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.pelderix-service.example/PELDERIX/WCGetClosedDispatchListForLastNumberOfD" +
             "ays", RequestNamespace="http://www.pelderix-service.example/PELDERIX", ResponseNamespace="http://www.pelderix-service.example/PELDERIX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -1,38 +1,5 @@
 namespace weldeTo.PELDERIXWebService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PELDERIXWebServiceSoap", Namespace="http://www.usps-sytenor.com/usps-sytenor/PELDERIX")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClientSettings))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TransferCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageProcessingEventCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BatchPackageProcessingReportCollectionMember))]
     public partial class PELDERIXWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private System.Threading.SendOrPostCallback GSSWCRetrieveVolumePostageXMLDocumentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GSSWCRetrieveVolumePostageAsBytesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCFreezeDispatchForLocationWithGUIDOutOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCCloseFrozenDispatchForLocationWithDispGUIDOutOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCAddPackageToFrozenDispatchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCCreateNewReceptacleInCurrentShipmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetRateTypePriceCategoryDestinationEntryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetPPMODISCOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetDDULocationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetPMODDDUOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCUpdatePMODReceptacleInCurrentDispatchOperationCompleted;
-        
         private void OnGSSWCRetrieveOriginatorConsolidatorAsBytesOperationCompleted(object arg) {
             if ((this.GSSWCRetrieveOriginatorConsolidatorAsBytesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

@@ -8,41 +8,8 @@ namespace weldeTo.PELDERIXWebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PELDERIXWebServiceSoap", Namespace="http://www.usps-cpas.com/usps-cpas/PELDERIX")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClientSettings))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TransferCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageProcessingEventCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BatchPackageProcessingReportCollectionMember))]
     public partial class PELDERIXWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback SSCGetMixedCustomsTypeListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetDirectCountryCustomsTypeListOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCGetAmberRoadInterfaceURLOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCGetMixedReceptacleRateTypesAndRateGroupsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCGetMixedReceptacleRateTypesAndRateGroupsV2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCCreateNewMixedReceptacleInCurrentShipmentOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCCreateNewMixedReceptacleInCurrentShipmentV2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCCreateNewMixedReceptacleInCurrentShipmentV3OperationCompleted;
-
-        private System.Threading.SendOrPostCallback SSCCreateNewMixedReceptacleInCurrentShipmentV4OperationCompleted;
-
-        private System.Threading.SendOrPostCallback SISSCCreateNewMixedReceptacleByRateTypeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SISSCCreateNewMixedReceptacleByRateTypeWithTareWeightOperationCompleted;
-
         private void OnSSCIsReceptacleProductDutiableOperationCompleted(object arg) {
             if ((this.SSCIsReceptacleProductDutiableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

@@ -7,44 +7,7 @@ namespace weldeTo.PELDERIXWebService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PELDERIXWebServiceSoap", Namespace="http://www.shipping-gateway.example/shipping-gateway/PELDERIX")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClientSettings))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TransferCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageProcessingEventCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BatchPackageProcessingReportCollectionMember))]
     public partial class PELDERIXWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private System.Threading.SendOrPostCallback WCUploadPackageFileOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCValidateAndLoadPackageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCVerifyGXGPackageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCVerifyGXGPackageWithDestinationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCProcessVerifiedGXGPackageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCProcessVerifiedGXGPackageWithDestinationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCRetrieveProcessedPackageInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCGetIntendedShipDateDefaultValueOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback StoreEULAAcceptanceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCRetrieveExtraClientSettingsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback WCGetStatusMessageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback IsAddressNameRequirementActiveOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProcessSettingFieldValueOperationCompleted;
-        
         private void OnWCRetrieveFrozenDispatchPackagesInfoForFrozenDispatchGUIDOperationCompleted(object arg) {
             if ((this.WCRetrieveFrozenDispatchPackagesInfoForFrozenDispatchGUIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

@@ -1,40 +1,7 @@
 namespace weldeTo.PELDERIXWebService {
     using System;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PELDERIXWebServiceSoap", Namespace="http://www.valdera-sytenor.com/valdera-sytenor/PELDERIX")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClientSettings))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TransferCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExceptionPackageProcessingEventCollectionMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BatchPackageProcessingReportCollectionMember))]
     public partial class PELDERIXWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback ValidateCurrentDispatchSubmitForConsolidatorWithShipmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetReceptacleInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCGetReceptacleInfoForEditOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCAddReceptacleToCurrentShipmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCAddPassThroughReceptacleToCurrentShipmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCAddReceptacleToCurrentShipmentV3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCAddReceptacleToCurrentShipmentV2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCUpdateReceptacleInCurrentDispatchOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCUpdateReceptacleInCurrentDispatchWithTareWeightOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCIsReceptacleScannedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SSCValidateFOEPCInShipmentOperationCompleted;
         
         private void OnSISSCCreateNewMixedReceptacleByRateTypeWithTareWeightOperationCompleted(object arg) {
             if ((this.SISSCCreateNewMixedReceptacleByRateTypeWithTareWeightCompleted != null)) {

@@ -1,0 +1,9 @@
+namespace weldeTo.Models
+{
+    public enum BatchProcessingItemStatus
+    {
+        NotCompleted,
+        InProgress,
+        Completed
+    }
+}
