@@ -145,11 +145,13 @@ namespace weldeTo.Services
 
         /// <summary>
         /// Scales the current label image to fill the printable area of one page and ends the job
-        /// after that page.
+        /// after that page. Where the printer's graphics report no visible area (Mono), the page
+        /// bounds are that area.
         /// </summary>
         public void PrintImageHandler(object sender, PrintPageEventArgs ev)
 		{
-			ev.Graphics.DrawImage(Image.FromStream(new MemoryStream(imageLabel)), ev.Graphics.VisibleClipBounds);
+			RectangleF printableArea = ev.Graphics.VisibleClipBounds;
+			ev.Graphics.DrawImage(Image.FromStream(new MemoryStream(imageLabel)), printableArea.IsEmpty ? ev.PageBounds : printableArea);
 			ev.HasMorePages = false;
 		}
 	}
