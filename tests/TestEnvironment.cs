@@ -23,6 +23,8 @@ namespace weldeTo.Tests
         static TestEnvironment()
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", NewFolder());
+            // Each CommandProcessor of the tests keeps its hub connection polling in this process.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
         }
 
         public static string NewFolder()

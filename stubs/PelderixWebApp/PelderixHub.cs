@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -20,11 +21,12 @@ namespace PelderixWebApp
         {
             public readonly List<JObject> Messages = new List<JObject>();
             public readonly SemaphoreSlim Arrived = new SemaphoreSlim(0);
+            public volatile bool Aborted;
         }
 
         private readonly ConcurrentDictionary<string, Client> clients = new ConcurrentDictionary<string, Client>();
 
-        public void Handle(HttpListenerContext context)
+        public async Task Handle(HttpListenerContext context)
         {
             var request = context.Request;
             var query = request.QueryString;
@@ -54,7 +56,7 @@ namespace PelderixWebApp
                     break;
                 case "reconnect":
                 case "poll":
-                    answer = Poll(connectionId, int.TryParse(query["messageId"], out var cursor) ? cursor : 0);
+                    answer = await Poll(connectionId, int.TryParse(query["messageId"], out var cursor) ? cursor : 0);
                     break;
                 case "start":
                     answer = new { Response = "started" };
@@ -66,7 +68,11 @@ namespace PelderixWebApp
                     answer = new { I = (string)invocation["I"] };
                     break;
                 case "abort":
-                    clients.TryRemove(connectionId ?? "", out _);
+                    if (clients.TryRemove(connectionId ?? "", out var aborted))
+                    {
+                        aborted.Aborted = true;
+                        aborted.Arrived.Release();
+                    }
                     answer = new { };
                     break;
                 default:
@@ -79,8 +85,8 @@ namespace PelderixWebApp
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
         }
 
-        /// <summary>Waits up to 20 seconds for messages after the cursor, then answers what there is.</summary>
-        private object Poll(string connectionId, int cursor)
+        /// <summary>Waits up to 20 seconds for messages after the cursor, then answers what there is; an abort ends the wait.</summary>
+        private async Task<object> Poll(string connectionId, int cursor)
         {
             if (!clients.TryGetValue(connectionId ?? "", out var client))
             {
@@ -89,6 +95,10 @@ namespace PelderixWebApp
             var deadline = DateTime.UtcNow.AddSeconds(20);
             while (true)
             {
+                if (client.Aborted)
+                {
+                    return new { C = cursor.ToString(), D = 1, M = new object[0] };
+                }
                 lock (client.Messages)
                 {
                     if (client.Messages.Count > cursor || DateTime.UtcNow >= deadline)
@@ -96,7 +106,7 @@ namespace PelderixWebApp
                         return new { C = client.Messages.Count.ToString(), M = client.Messages.Skip(cursor).ToArray() };
                     }
                 }
-                client.Arrived.Wait(deadline - DateTime.UtcNow < TimeSpan.Zero ? TimeSpan.Zero : deadline - DateTime.UtcNow);
+                await client.Arrived.WaitAsync(deadline - DateTime.UtcNow < TimeSpan.Zero ? TimeSpan.Zero : deadline - DateTime.UtcNow);
             }
         }
 

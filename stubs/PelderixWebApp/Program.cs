@@ -48,14 +48,14 @@ namespace PelderixWebApp
             }
         }
 
-        private static void Handle(HttpListenerContext context, PelderixHub hub)
+        private static async Task Handle(HttpListenerContext context, PelderixHub hub)
         {
             try
             {
                 var path = context.Request.Url.AbsolutePath;
                 if (path.StartsWith("/signalr", StringComparison.OrdinalIgnoreCase))
                 {
-                    hub.Handle(context);
+                    await hub.Handle(context);
                 }
                 else if (path.EndsWith(".asmx", StringComparison.OrdinalIgnoreCase) && context.Request.HttpMethod == "POST")
                 {
