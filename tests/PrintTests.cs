@@ -37,6 +37,8 @@ namespace weldeTo.Tests
             var job = System.Text.Encoding.ASCII.GetString(Assert.Single(jobs));
             Assert.StartsWith("%!PS", job);
             Assert.Contains("%%Pages: 1\n", job);
+            // The label image from the service (4 by 6 inches at 203 DPI) is drawn on that page.
+            Assert.Contains("/Width 812", job);
         }
 
         [Fact]
