@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using System.Threading.Tasks;
 
 namespace PelderixWebApp
@@ -96,7 +95,7 @@ namespace PelderixWebApp
                     {
                         continue;
                     }
-                    var file = Path.Combine(folder, string.Format("job-{0:yyyyMMddHHmmssfff}-{1}.prn", DateTime.Now, Interlocked.Increment(ref jobs)));
+                    var file = Path.Combine(folder, string.Format("job-{0:yyyyMMddHHmmssfff}-{1}.prn", DateTime.Now, ++jobs));
                     File.WriteAllBytes(file, job.ToArray());
                     Console.WriteLine("Printed job of {0} bytes: {1}", job.Length, file);
                 }
