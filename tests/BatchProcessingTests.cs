@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json.Linq;
@@ -12,6 +14,23 @@ namespace weldeTo.Tests
     /// <summary>Needs the stand-ins of stubs/start.sh; the test plays the web page on the hub.</summary>
     public class BatchProcessingTests
     {
+        /// <summary>The console of weldeTo that holds the first label print at its start until it is released.</summary>
+        private class HeldConsole : StringWriter
+        {
+            public readonly ManualResetEventSlim Held = new ManualResetEventSlim();
+            public readonly ManualResetEventSlim Released = new ManualResetEventSlim();
+
+            public override void WriteLine(string value)
+            {
+                if (value.StartsWith("Invoked the web service"))
+                {
+                    Held.Set();
+                    Released.Wait();
+                }
+                base.WriteLine(value);
+            }
+        }
+
         private class WebPage : IDisposable
         {
             private readonly HubConnection connection = new HubConnection("http://localhost:8095/");
@@ -31,12 +50,12 @@ namespace weldeTo.Tests
             }
 
             /// <summary>Connects, then starts the batch link for this page as the browser would.</summary>
-            public async Task Open(string autoDisconnectAfterSeconds = "30")
+            public async Task Open(string autoDisconnectAfterSeconds = "30", StringWriter console = null)
             {
                 await connection.Start();
                 var configuration = TestEnvironment.Configuration();
                 configuration.AppSettings.Settings["autoDisconnectAfterSeconds"].Value = autoDisconnectAfterSeconds;
-                Batch = Task.Run(() => TestEnvironment.Run("uspsgss://batchprocessing/init/" + connection.ConnectionId, configuration: configuration));
+                Batch = Task.Run(() => TestEnvironment.Run("uspsgss://batchprocessing/init/" + connection.ConnectionId, configuration: configuration, output: console));
                 Assert.Equal(MessageTypes.BatchProcessingClientConnect, Next().Value);
             }
 
@@ -63,17 +82,21 @@ namespace weldeTo.Tests
         {
             await TestEnvironment.SetSettings("LabelPrinter", "Zebra ZPL 203 DPI");
             using (var page = new WebPage())
+            using (var console = new HeldConsole())
             {
                 var jobs = await PrintTests.PrintedBy(async () =>
                 {
-                    await page.Open();
+                    await page.Open(console: console);
                     await page.Start();
                     Assert.Equal(MessageTypes.BatchProcessingStartComplete, page.Next());
                     // The first package prints at once; the two that arrive meanwhile wait and go in current order.
                     foreach (var current in new[] { 1, 3, 2 })
                     {
                         await page.Send(new { messageType = MessageTypes.BatchProcessingLabelPackage, current, packageGuid = "PKG-B" + current, containerName = "box", messageFieldId = "field" + current, processPackage = current != 2 });
+                        Assert.True(console.Held.Wait(20000));
                     }
+                    await Task.Delay(1000);
+                    console.Released.Set();
                     await page.Send(new { messageType = MessageTypes.BatchProcessingCompletedReceived });
 
                     foreach (var current in new[] { 1, 2, 3 })

@@ -39,10 +39,10 @@ namespace weldeTo.Tests
         public static Configuration Configuration() => ConfigurationManager.OpenExeConfiguration(typeof(Program).Assembly.Location);
 
         /// <summary>Runs one link through a new CommandProcessor and returns what it wrote on the console.</summary>
-        public static async Task<string> Run(string link, bool showConsole = true, Configuration configuration = null)
+        public static async Task<string> Run(string link, bool showConsole = true, Configuration configuration = null, StringWriter output = null)
         {
             configuration = configuration ?? Configuration();
-            var output = new StringWriter();
+            output = output ?? new StringWriter();
             var console = Console.Out;
             Console.SetOut(output);
             try
