@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Dynamic;
 using Newtonsoft.Json.Linq;
 
 namespace RpcCommonLibrary
@@ -7,19 +5,14 @@ namespace RpcCommonLibrary
     public static class DynamicHelper
     {
         /// <summary>
-        /// Tells whether a message has the named property: a JSON object as the hub delivers it,
-        /// an ExpandoObject, or any other object by its declared properties.
+        /// Tells whether a message has the named property: a JSON object as the hub delivers it, or
+        /// any other object by its declared properties.
         /// </summary>
         public static bool IsPropertyExist(dynamic message, string name)
         {
             if (message is JObject)
             {
                 return ((JObject)message).Property(name) != null;
-            }
-
-            if (message is ExpandoObject)
-            {
-                return ((IDictionary<string, object>)message).ContainsKey(name);
             }
 
             return message.GetType().GetProperty(name) != null;
