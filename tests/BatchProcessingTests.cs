@@ -31,6 +31,21 @@ namespace weldeTo.Tests
             }
         }
 
+        /// <summary>The console of weldeTo, whose first line for a processed package fails, so that step of the batch throws.</summary>
+        private class FailingConsole : StringWriter
+        {
+            private int failures = 1;
+
+            public override void WriteLine(string value)
+            {
+                if (value.StartsWith("Processed package") && Interlocked.Exchange(ref failures, 0) == 1)
+                {
+                    throw new IOException("The console is gone");
+                }
+                base.WriteLine(value);
+            }
+        }
+
         private class WebPage : IDisposable
         {
             private readonly HubConnection connection = new HubConnection("http://localhost:8095/");
@@ -117,11 +132,40 @@ namespace weldeTo.Tests
         }
 
         [Fact]
+        public async Task APackageWhoseStepFailsDoesNotStopTheBatch()
+        {
+            await TestEnvironment.SetSettings("LabelPrinter", "Zebra ZPL 203 DPI");
+            using (var page = new WebPage())
+            {
+                var jobs = await PrintTests.PrintedBy(async () =>
+                {
+                    await page.Open(console: new FailingConsole());
+                    await page.Start();
+                    Assert.Equal(MessageTypes.BatchProcessingStartComplete, page.Next());
+                    foreach (var current in new[] { 1, 2 })
+                    {
+                        await page.Send(new { messageType = MessageTypes.BatchProcessingLabelPackage, current, packageGuid = "PKG-F" + current });
+                    }
+                    await page.Send(new { messageType = MessageTypes.BatchProcessingCompletedReceived });
+
+                    Assert.Equal("PKG-F2", (string)page.NextMessage()?["currentPackageGuid"]);
+                    Assert.Equal(MessageTypes.BatchProcessingClientDisconnect, page.Next());
+                    await page.Ended();
+                }, expected: 2);
+
+                Assert.Equal(2, jobs.Length);
+            }
+        }
+
+        [Fact]
         public async Task StopDisconnectsAfterTheIdleTimeUnlessTheBatchIsStartedAgain()
         {
             using (var page = new WebPage())
             {
                 await page.Open(autoDisconnectAfterSeconds: "1");
+                await page.Start();
+                Assert.Equal(MessageTypes.BatchProcessingStartComplete, page.Next());
+                // A second start while the batch runs is answered as a restart.
                 await page.Start();
                 Assert.Equal(MessageTypes.BatchProcessingStartComplete, page.Next());
                 await page.Send(new { messageType = MessageTypes.BatchProcessingStop });

@@ -65,7 +65,7 @@ namespace weldeTo.Services
 
                     DateTime t = DateTime.Now;
                     // Settings are read after connecting; labels requested before this completes
-                    // would print with null workstation settings.
+                    // pass null, and PrintLabels then reads the settings file itself.
                     workstationSettings = SettingsService.ReadFromSettingsFile(showConsole);
                     DateTime t1 = DateTime.Now;
 
@@ -116,8 +116,9 @@ namespace weldeTo.Services
                 else
                 {
                     // A restart after a stop cancels the idle countdown; clearing the timer lets
-                    // the next stop build and configure a fresh one.
-                    batchProcessing.timer.Stop();
+                    // the next stop build and configure a fresh one. A start with no stop before it
+                    // has no timer to cancel.
+                    batchProcessing.timer?.Stop();
                     batchProcessing.timer = null;
                     batchProcessing.StoppedAt = null;
                     Console.WriteLine(String.Format("Batch processing re-started for {0} for {1} packages.", batchProcessing.BatchProcessingId, batchProcessing.Total));
@@ -208,6 +209,7 @@ namespace weldeTo.Services
                 }
                 catch (Exception ex)
                 {
+                    Console.WriteLine(ex.Message.ToString());
                 }
             }
 
@@ -250,20 +252,29 @@ namespace weldeTo.Services
             {
                 currentPackage.Status = BatchProcessingItemStatus.InProgress;
 
-                _printService.PrintLabels(new String[] { "label", currentPackage.PackageGuid, batchProcessing.SessionConnectionGuid }, this.workstationSettings);
-                Console.WriteLine("Processed package " + currentPackage.PackageGuid);
-
-                currentPackage.Status = BatchProcessingItemStatus.Completed;
-
-                await _hubService.SendConsoleClientMessage(new
+                // A package whose step throws stays InProgress and is not tried again; the run goes
+                // on, so the flag above is still cleared once the queue is empty.
+                try
                 {
-                    MessageType = MessageTypes.BatchProcessingLabelPackageComplete,
-                    currentPackageGuid = currentPackage.PackageGuid,
-                    current = currentPackage.Current,
-                    containerName = currentPackage.UIContainerName,
-                    messageFieldId = currentPackage.UIStatusFieldId,
-                    videoPack = currentPackage.PreviouslyProcessed
-                }, this.webClientId);
+                    _printService.PrintLabels(new String[] { "label", currentPackage.PackageGuid, batchProcessing.SessionConnectionGuid }, this.workstationSettings);
+                    Console.WriteLine("Processed package " + currentPackage.PackageGuid);
+
+                    currentPackage.Status = BatchProcessingItemStatus.Completed;
+
+                    await _hubService.SendConsoleClientMessage(new
+                    {
+                        MessageType = MessageTypes.BatchProcessingLabelPackageComplete,
+                        currentPackageGuid = currentPackage.PackageGuid,
+                        current = currentPackage.Current,
+                        containerName = currentPackage.UIContainerName,
+                        messageFieldId = currentPackage.UIStatusFieldId,
+                        videoPack = currentPackage.PreviouslyProcessed
+                    }, this.webClientId);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message.ToString());
+                }
 
                 // Recurses until no NotCompleted package remains, so packages queued while this
                 // one printed are picked up in Current order without another message.

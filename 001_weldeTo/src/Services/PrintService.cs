@@ -151,7 +151,11 @@ namespace weldeTo.Services
         public void PrintImageHandler(object sender, PrintPageEventArgs ev)
 		{
 			RectangleF printableArea = ev.Graphics.VisibleClipBounds;
-			ev.Graphics.DrawImage(Image.FromStream(new MemoryStream(imageLabel)), printableArea.IsEmpty ? ev.PageBounds : printableArea);
+			using (MemoryStream stream = new MemoryStream(imageLabel))
+			using (Image image = Image.FromStream(stream))
+			{
+				ev.Graphics.DrawImage(image, printableArea.IsEmpty ? ev.PageBounds : printableArea);
+			}
 			ev.HasMorePages = false;
 		}
 	}

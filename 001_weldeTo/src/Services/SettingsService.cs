@@ -66,7 +66,8 @@ namespace weldeTo.Services
 
 		/// <summary>
 		/// Always returns settings: if the file is missing or cannot be parsed, a default for this
-		/// machine using image printing is written and returned.
+		/// machine using image printing is written and returned. If it cannot be read or rewritten,
+		/// as while another write holds it, that default is returned and the file is kept.
 		/// </summary>
 		public static WorkstationSettings ReadFromSettingsFile(bool showConsole)
 		{
@@ -107,14 +108,17 @@ namespace weldeTo.Services
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 localSettings = new WorkstationSettings()
                 {
                     StnId = Environment.MachineName,
                     LabelPrtOpt = "Image Label Printer (JPG)"
                 };
-                File.WriteAllText(localSettingsFile, JsonConvert.SerializeObject(localSettings));
+                if (ex is FileNotFoundException || !(ex is IOException || ex is UnauthorizedAccessException))
+                {
+                    File.WriteAllText(localSettingsFile, JsonConvert.SerializeObject(localSettings));
+                }
             }
 
 			if (showConsole)
