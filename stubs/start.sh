@@ -9,9 +9,9 @@ root=$(dirname "$here")
 mkdir -p "$here/logs" "$here/printed"
 
 dotnet build -v q -nologo "$here/PelderixWebApp/PelderixWebApp.csproj" >/dev/null
-dotnet build -v q -nologo "$root/001_weldeTo/weldeTo.csproj" >/dev/null
+dotnet build -v q -nologo "$root/weldeTo/weldeTo.csproj" >/dev/null
 gcc -shared -fPIC -o "$here/winspool/winspool.Drv" "$here/winspool/winspool.c" -lcups
-cp "$here/winspool/winspool.Drv" "$root/001_weldeTo/bin/Debug/net48/"
+cp "$here/winspool/winspool.Drv" "$root/weldeTo/bin/Debug/net48/"
 
 if ! lpstat -r 2>/dev/null | grep -q "is running"; then
     mkdir -p /run/cups && cupsd
