@@ -67,7 +67,7 @@ namespace weldeTo.BrowserSettings
             catch (System.Exception ex)
             {
                 if (isLogEnabled) 
-                    log($"[Error] {System.DateTime.Now.ToString("yyyy - MM - dd hh: mm:ss tt zz")} - {ex.Message.ToString()}");
+                    log($"[Error] {System.DateTime.Now.ToString("yyyy - MM - dd hh: mm:ss tt zz")} - {ex.Message}");
             }
 
             // LocalApplicationData resolves for the account running the uninstaller, so only that
@@ -84,7 +84,7 @@ namespace weldeTo.BrowserSettings
                 }
                 catch (System.Exception ex)
                 {
-                    log($"[Error] {System.DateTime.Now.ToString("yyyy - MM - dd hh: mm:ss tt zz")} - {ex.Message.ToString()}");
+                    log($"[Error] {System.DateTime.Now.ToString("yyyy - MM - dd hh: mm:ss tt zz")} - {ex.Message}");
                 }
                 
             }

@@ -25,27 +25,27 @@ namespace weldeTo.BrowserSettings
                 if (Directory.Exists(browserSettingsPath))
                 {
                     // Only profile folders whose path contains ".Default User" are processed.
-                    var allFoxFiles = Directory.GetDirectories(browserSettingsPath)?.Where(di => di.Contains(".Default User"));
-                    if (allFoxFiles != null)
+                    var firefoxProfiles = Directory.GetDirectories(browserSettingsPath)?.Where(di => di.Contains(".Default User"));
+                    if (firefoxProfiles != null)
                     {                        
-                        foreach (var di in allFoxFiles)
+                        foreach (var di in firefoxProfiles)
                         {
                             // Uses the first file ending in "handlers.json". A profile without one
                             // is skipped.
                             var file = Directory.GetFiles(di).Where(fi => fi.EndsWith("handlers.json")).FirstOrDefault();
                             if (file == null)
                                 continue;
-                            JObject settingsVar = JsonConvert.DeserializeObject<JObject>(File.ReadAllText(file));
+                            JObject handlerSettings = JsonConvert.DeserializeObject<JObject>(File.ReadAllText(file));
                             // A handlers file with no "schemes" property throws here, which ends
                             // the whole run.
-                            JObject schemes = (JObject)settingsVar.Property("schemes").Value;
+                            JObject schemes = (JObject)handlerSettings.Property("schemes").Value;
                             if (schemes.Property(protocol) != null)
                             {
                                 schemes.Property(protocol).Remove();
-                                settingsVar.Property("schemes").Value = schemes;
+                                handlerSettings.Property("schemes").Value = schemes;
                                 // The file is rewritten only when the entry existed. Serialization
                                 // is compact, so the original layout is not kept.
-                                File.WriteAllText(file, JsonConvert.SerializeObject(settingsVar));
+                                File.WriteAllText(file, JsonConvert.SerializeObject(handlerSettings));
                             }
                         }
                     }
@@ -86,7 +86,7 @@ namespace weldeTo.BrowserSettings
             }
             catch (Exception ex)
             {
-                return ex.Message.ToString();
+                return ex.Message;
             }
             
         }

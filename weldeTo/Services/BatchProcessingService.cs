@@ -21,7 +21,7 @@ namespace weldeTo.Services
 
         private bool showConsole = false;
         private Configuration configuration;
-        private weldeTo.Models.BatchProcessing batchProcessing;
+        private BatchProcessing batchProcessing;
         private volatile bool isDisconnectionRequestRecieved = false;
         private volatile bool deferEnumerationOperation = false;
         private WorkstationSettings workstationSettings;
@@ -88,7 +88,7 @@ namespace weldeTo.Services
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message.ToString());
+                Console.WriteLine(ex.Message);
             }
         }
 
@@ -209,7 +209,7 @@ namespace weldeTo.Services
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine(ex.Message.ToString());
+                    Console.WriteLine(ex.Message);
                 }
             }
 
@@ -273,7 +273,7 @@ namespace weldeTo.Services
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine(ex.Message.ToString());
+                    Console.WriteLine(ex.Message);
                 }
 
                 // Recurses until no NotCompleted package remains, so packages queued while this
@@ -324,7 +324,7 @@ namespace weldeTo.Services
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }

@@ -34,11 +34,11 @@ namespace weldeTo.Services
 			{
 				try
 				{
-					int numberOfLabels;
+					int responseCode;
 					string responseMessage;
-					string labelPrinterFormat = allParameters[0];
-					string mailOwnerPublicId = allParameters[1];
-					string packageSSID = allParameters[2];
+					string printingAction = allParameters[0];
+					string packageOrReceptacleId = allParameters[1];
+					string connectionGuid = allParameters[2];
 					if (workstationSettings == null)
 					{
 						workstationSettings = SettingsService.ReadFromSettingsFile(this.showConsole);
@@ -57,15 +57,15 @@ namespace weldeTo.Services
 
 					byte[][] byteArray = null;
 
-					switch (labelPrinterFormat)
+					switch (printingAction)
 					{
 						case "label":
 							// The 203 passed here is the same for both label kinds, and only the
 							// printing option from settings varies between workstations.
-							byteArray = service.GetLabelsForPackage(new Guid(packageSSID), mailOwnerPublicId, workstationSettings.LabelPrtOpt, 203, out numberOfLabels, out responseMessage);
+							byteArray = service.GetLabelsForPackage(new Guid(connectionGuid), packageOrReceptacleId, workstationSettings.LabelPrtOpt, 203, out responseCode, out responseMessage);
 							break;
                         case "receptacleLabel":
-                            byteArray = service.GetLabelsForReceptacle(new Guid(packageSSID), mailOwnerPublicId, workstationSettings.LabelPrtOpt, 203, out numberOfLabels, out responseMessage);
+                            byteArray = service.GetLabelsForReceptacle(new Guid(connectionGuid), packageOrReceptacleId, workstationSettings.LabelPrtOpt, 203, out responseCode, out responseMessage);
                             break;
                         default:
 							throw new Exception("Unknown printing action");
@@ -88,8 +88,7 @@ namespace weldeTo.Services
 					docmPrinterSettings.PrinterName = workstationSettings.LabelPrt;
 					docm.PrinterSettings = docmPrinterSettings;
 
-					var ppc = new StandardPrintController();
-					docm.PrintController = ppc;
+					docm.PrintController = new StandardPrintController();
 					docm.PrintPage += new PrintPageEventHandler(PrintImageHandler);
 
 					// Each label is printed as its own single-page job; the handler reads the
@@ -135,7 +134,7 @@ namespace weldeTo.Services
 						using (System.Diagnostics.EventLog eventLog = new System.Diagnostics.EventLog("Application"))
 						{
 							eventLog.Source = "Application";
-                            eventLog.WriteEntry("PELDERIX Client Controls - " + e.Message.ToString(), EventLogEntryType.Information, 101, 1);
+                            eventLog.WriteEntry("PELDERIX Client Controls - " + e.Message, EventLogEntryType.Information, 101, 1);
 						}
 					}
 				}

@@ -89,21 +89,21 @@ namespace weldeTo.Services
                 localSettings = JsonConvert.DeserializeObject<WorkstationSettings>(settingsJson);
 
                 //Get setting details
-                var defaultSetting = JsonConvert.DeserializeObject<dynamic>(settingsJson);
+                var storedSettings = JsonConvert.DeserializeObject<dynamic>(settingsJson);
 
-                string StationId = (string)defaultSetting.StationId;
-                string LocationId = (string)defaultSetting.LocationId;
+                string stationId = storedSettings.StationId;
+                string locationId = storedSettings.LocationId;
 
                 // Migration only happens when both the station and location ids are present; the
                 // file is then rewritten in the short form, so later reads take this path only if
                 // those names remain.
-                if (!string.IsNullOrWhiteSpace(StationId) && !string.IsNullOrWhiteSpace(LocationId))
+                if (!string.IsNullOrWhiteSpace(stationId) && !string.IsNullOrWhiteSpace(locationId))
                 {
-                    localSettings.StnId = StationId;
-                    localSettings.LctnId = LocationId;
-                    localSettings.LabelPrt = defaultSetting.LabelPrinter;
-                    localSettings.LabelPrtOpt = defaultSetting.LabelPrintingOption;
-                    localSettings.ReportPrt = defaultSetting.ReportPrinter;
+                    localSettings.StnId = stationId;
+                    localSettings.LctnId = locationId;
+                    localSettings.LabelPrt = storedSettings.LabelPrinter;
+                    localSettings.LabelPrtOpt = storedSettings.LabelPrintingOption;
+                    localSettings.ReportPrt = storedSettings.ReportPrinter;
                     WriteToSettingsFile(JsonConvert.SerializeObject(localSettings));
                 }
 
